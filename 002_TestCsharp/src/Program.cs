@@ -17,16 +17,16 @@ namespace TestCsharp
         /// <summary>
         /// Link costs out of one cell, with MAX where no link is set.
         /// </summary>
-        public class A
+        public class Links
         {
             public int Up, Down, Right, Left;
-            public A()
+            public Links()
             {
                 Up = Down = Right = Left = MAX;
             }
         }
 
-        public static A[,] a =new A[N,N];
+        public static Links[,] links =new Links[N,N];
         static void Main(string[] args)
         {
             n = int.Parse(Console.ReadLine());
@@ -43,7 +43,7 @@ namespace TestCsharp
                 for(int x=0;x<n;x++)
                 {
                     dist[y, x] = MAX;
-                    a[y, x] = new A();
+                    links[y, x] = new Links();
                 }
             }
                                 
@@ -65,7 +65,7 @@ namespace TestCsharp
                         int cost = int.Parse(temp[j]);
                         // Each link is stored on both cells so relaxation can read it from either
                         // side.
-                        a[index, j].Right=a[index, j + 1].Left = cost;
+                        links[index, j].Right=links[index, j + 1].Left = cost;
                     }   
                 }
                 else
@@ -73,7 +73,7 @@ namespace TestCsharp
                     for (int j = 0; j < n; j++)
                     {
                         int cost = int.Parse(temp[j]);
-                        a[index, j].Down= a[index+1, j].Up = cost;
+                        links[index, j].Down= links[index+1, j].Up = cost;
                     }
                 }
             }
@@ -81,8 +81,8 @@ namespace TestCsharp
             dist[0, 0] = 0;
             // The origin is marked visited and never relaxed in the loop, so its two neighbours
             // are seeded here.
-            dist[0, 1] = a[0, 0].Right;
-            dist[1, 0] = a[0, 0].Down;
+            dist[0, 1] = links[0, 0].Right;
+            dist[1, 0] = links[0, 0].Down;
             
             // The origin is already visited, so n*n-2 picks settle every cell but the last. That
             // cell's dist is already final from its neighbours' relaxations.
@@ -110,24 +110,24 @@ namespace TestCsharp
                 }
                 visited[yValue, xValue] = true;
 
-                if(yValue>0 && visited[yValue-1, xValue]==false && dist[yValue-1,xValue]> dist[yValue, xValue]+a[yValue,xValue].Up)
+                if(yValue>0 && visited[yValue-1, xValue]==false && dist[yValue-1,xValue]> dist[yValue, xValue]+links[yValue,xValue].Up)
                 {
-                    dist[yValue - 1, xValue] = dist[yValue, xValue] + a[yValue, xValue].Up;
+                    dist[yValue - 1, xValue] = dist[yValue, xValue] + links[yValue, xValue].Up;
                 }
 
-                if (yValue+1<n && visited[yValue + 1, xValue] == false && dist[yValue + 1, xValue] > dist[yValue, xValue] + a[yValue, xValue].Down)
+                if (yValue+1<n && visited[yValue + 1, xValue] == false && dist[yValue + 1, xValue] > dist[yValue, xValue] + links[yValue, xValue].Down)
                 {
-                    dist[yValue + 1, xValue] = dist[yValue, xValue] + a[yValue, xValue].Down;
+                    dist[yValue + 1, xValue] = dist[yValue, xValue] + links[yValue, xValue].Down;
                 }
 
-                if (xValue>0 && visited[yValue , xValue-1] == false && dist[yValue , xValue-1] > dist[yValue, xValue] + a[yValue, xValue].Left)
+                if (xValue>0 && visited[yValue , xValue-1] == false && dist[yValue , xValue-1] > dist[yValue, xValue] + links[yValue, xValue].Left)
                 {
-                    dist[yValue , xValue-1] = dist[yValue, xValue] + a[yValue, xValue].Left;
+                    dist[yValue , xValue-1] = dist[yValue, xValue] + links[yValue, xValue].Left;
                 }
 
-                if (xValue+1<n && visited[yValue , xValue + 1] == false && dist[yValue , xValue + 1] > dist[yValue, xValue] + a[yValue, xValue].Right)
+                if (xValue+1<n && visited[yValue , xValue + 1] == false && dist[yValue , xValue + 1] > dist[yValue, xValue] + links[yValue, xValue].Right)
                 {
-                    dist[yValue , xValue + 1] = dist[yValue, xValue] + a[yValue, xValue].Right;
+                    dist[yValue , xValue + 1] = dist[yValue, xValue] + links[yValue, xValue].Right;
                 }
 
 
