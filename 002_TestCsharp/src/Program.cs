@@ -92,7 +92,7 @@ namespace TestCsharp
                 int xValue = 0;
 
                 
-                int towardValue = MAX;
+                int minDist = MAX;
 
                 for (int i = 0; i < n; i++)
                 {
@@ -100,11 +100,11 @@ namespace TestCsharp
                     {
                         // Strict < keeps the first cell in row-major order on ties. If no
                         // unvisited dist is below MAX, (0,0) is picked again.
-                        if ( visited[i, j] == false && dist[i, j]< towardValue)
+                        if ( visited[i, j] == false && dist[i, j]< minDist)
                         {
                             yValue = i;
                             xValue = j;
-                            towardValue = dist[i, j];
+                            minDist = dist[i, j];
                         }
                     }
                 }
