@@ -18,7 +18,7 @@ namespace TestCsharp
         /// </summary>
         static Box[] Boxes = new Box[100005];
         
-        static public int Do(int id)
+        static public int CountAllFruits(int id)
         {
             int Ans = 0;
 
@@ -28,7 +28,7 @@ namespace TestCsharp
                 // Recursion depth equals nesting depth, so a long chain of nested boxes can
                 // exhaust the stack. Each query re-walks the whole subtree; AllFruits is never
                 // read here.
-                Ans += Do(Boxes[id].Childs[i]);
+                Ans += CountAllFruits(Boxes[id].Childs[i]);
             }
 
             // Example: a box holding 2 with children totalling 3 and 4 returns 9.
@@ -61,7 +61,7 @@ namespace TestCsharp
             for (int i = 0; i < Q; i++)
             {
                 int K = int.Parse(NL[i]);
-                int Ans = Do(K);
+                int Ans = CountAllFruits(K);
                 Console.Write(Ans + " ");
             }
         }

@@ -24,12 +24,12 @@ namespace TestCsharp
         /// child, so it is set only after every child is done. Recursion depth equals tree depth,
         /// so a long chain of boxes can overflow the stack.
         /// </summary>
-        public static int Do(int id)
+        public static int CountAllFruits(int id)
         {
             int tmp = 0;
             for (int i = 0, l = Boxes[id].Childs.Count; i < l; ++i)
             {
-                tmp += Do(Boxes[id].Childs[i]);
+                tmp += CountAllFruits(Boxes[id].Childs[i]);
             }
             Boxes[id].AllFruits = tmp + Boxes[id].Fruits;
             return Boxes[id].AllFruits;
@@ -56,7 +56,7 @@ namespace TestCsharp
                 Boxes[b].Childs.Add(a);
             }
             // Box 1 is treated as the root; boxes not reachable from it keep AllFruits at -1.
-            Do(1);
+            CountAllFruits(1);
             int q = int.Parse(Console.ReadLine());
             line = Console.ReadLine();
             arrs = line.Split(' ');
